@@ -14,6 +14,28 @@ namespace cw_tool
         public Char letter;
 
         /// <summary>
+        /// The character as a string.
+        /// </summary>
+        public string buchstabe
+        {
+            get { return letter.ToString(); }
+        }
+
+        /// <summary>
+        /// The signs written out: '.' for 25, '-' for 75 and a space for any other value.
+        /// </summary>
+        public string sound
+        {
+            get
+            {
+                string signs = "";
+                foreach (byte sign in code)
+                    signs += sign == 25 ? "." : sign == 75 ? "-" : " ";
+                return signs;
+            }
+        }
+
+        /// <summary>
         /// Private, so entries are only built through createLetters.
         /// </summary>
         private Letter(Char letter, byte[] code)
@@ -25,27 +47,13 @@ namespace cw_tool
         /// <summary>
         /// Builds a new list on every call, in a fixed order. Lookup returns the first entry whose
         /// code matches, so order decides between entries that share a code. For example, '.' and
-        /// 'E' both hold { 25 }, and '.' comes first.
+        /// 'E' both hold { 25 }, and 'E' comes first.
         /// </summary>
         public static ArrayList createLetters() {
             ArrayList letters = new ArrayList();
             //create signs with correct hex=25 dash=75 pause=100 
-            letters.Add(new Letter(' ', new byte[] { 25,255}));
-            letters.Add(new Letter('.', new byte[] { 25 }));
-            letters.Add(new Letter(';', new byte[] { 25, 75, 75, 25 }));
-            letters.Add(new Letter(':', new byte[] { 100, 100, 100 }));
-            letters.Add(new Letter('(', new byte[] { 75, 255 }));
-            letters.Add(new Letter(')', new byte[] { 25, 75 }));
-            letters.Add(new Letter('&', new byte[] { 25, 75, 25, 25, 25 }));
-            letters.Add(new Letter('\"', new byte[] { 25, 95, 25, 25, 75, 75, 25 }));
-            letters.Add(new Letter('=', new byte[] { 75, 25, 25, 25, 75 }));
-            letters.Add(new Letter('+', new byte[] { 25, 75, 25, 75, 25 }));
-            letters.Add(new Letter('_', new byte[] { 25, 25, 75, 75, 25, 75 }));
-            letters.Add(new Letter('!', new byte[] { 75, 25, 75, 25, 75, 75 }));
-            letters.Add(new Letter('$', new byte[] { 25, 25, 25, 75, 25, 25, 75 }));
-            letters.Add(new Letter('@', new byte[] { 25, 75, 75, 25, 75, 25 }));
-
-            // Letters, then digits, follow; each signal is stored as either 25 or 75.
+            // Letters, then digits, then punctuation; letters and digits store each signal as
+            // either 25 or 75.
             letters.Add(new Letter('A', new byte[] { 25,75}));
             letters.Add(new Letter('B', new byte[] { 75,25,25,25}));
             letters.Add(new Letter('C', new byte[] { 75,25,75,25}));
@@ -83,6 +91,22 @@ namespace cw_tool
             letters.Add(new Letter('7', new byte[] { 75,75,25,25,25}));
             letters.Add(new Letter('8', new byte[] { 75,75,75,25,25}));
             letters.Add(new Letter('9', new byte[] { 75,75,75,75,25}));
+
+            // Punctuation shares codes with letters and comes last, so keyed letters win.
+            letters.Add(new Letter(' ', new byte[] { 25,255}));
+            letters.Add(new Letter('.', new byte[] { 25 }));
+            letters.Add(new Letter(';', new byte[] { 25, 75, 75, 25 }));
+            letters.Add(new Letter(':', new byte[] { 100, 100, 100 }));
+            letters.Add(new Letter('(', new byte[] { 75, 255 }));
+            letters.Add(new Letter(')', new byte[] { 25, 75 }));
+            letters.Add(new Letter('&', new byte[] { 25, 75, 25, 25, 25 }));
+            letters.Add(new Letter('\"', new byte[] { 25, 95, 25, 25, 75, 75, 25 }));
+            letters.Add(new Letter('=', new byte[] { 75, 25, 25, 25, 75 }));
+            letters.Add(new Letter('+', new byte[] { 25, 75, 25, 75, 25 }));
+            letters.Add(new Letter('_', new byte[] { 25, 25, 75, 75, 25, 75 }));
+            letters.Add(new Letter('!', new byte[] { 75, 25, 75, 25, 75, 75 }));
+            letters.Add(new Letter('$', new byte[] { 25, 25, 25, 75, 25, 25, 75 }));
+            letters.Add(new Letter('@', new byte[] { 25, 75, 75, 25, 75, 25 }));
 
             return letters;
         }

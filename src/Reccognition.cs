@@ -55,12 +55,13 @@ namespace cw_tool
         public Letter checkPause() {
             byte[] cellies = new byte[que.Count];
             que.CopyTo(cellies, 0);
-            // Stored values above 20, meaning ticks above 10, become 225; all others become 75.
+            // Stored values above 20, meaning ticks above 10, become a dash (75); all others a
+            // dot (25), the scale of the sign table.
             for (int x = 0; x < cellies.Length; x++) 
                 if (cellies[x] > 20) //param
-                    cellies[x] = 225;
-                else
                     cellies[x] = 75;
+                else
+                    cellies[x] = 25;
 
             // The queue is emptied whether or not a letter matches.
             que.Clear();

@@ -284,14 +284,14 @@ namespace cw_tool
                             {
                                 voice.start();
 
-                                // Code elements are compared by numeric value: 75 holds the tone
-                                // for one send_speed unit and 225 for three units. Any other value
-                                // starts and stops the tone at once and only adds the gap after
-                                // it.
-                                if (((Letter)letters[k]).code[l] == 75)
+                                // Code elements are compared by numeric value: a dot (25) holds
+                                // the tone for one send_speed unit and a dash (75) for three units.
+                                // Any other value starts and stops the tone at once and only adds
+                                // the gap after it.
+                                if (((Letter)letters[k]).code[l] == 25)
                                     Thread.Sleep(send_speed);
 
-                                if (((Letter)letters[k]).code[l] == 225)
+                                if (((Letter)letters[k]).code[l] == 75)
                                     Thread.Sleep(send_speed * 3);
 
                                 voice.stop();
