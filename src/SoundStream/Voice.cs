@@ -20,9 +20,9 @@ namespace cw_tool.SoundStream
         }
 
         /// <summary>
-        /// Builds the tone. One second holds a whole number of cycles, so the loop has no click;
-        /// under Mono a shorter sound stays silent, since its ALSA output starts only once half a
-        /// second is queued.
+        /// Builds the tone. One second holds a whole number of cycles, so looping the whole sound
+        /// gives no click; under Mono a shorter sound stays silent, since its ALSA output starts
+        /// only once half a second is queued.
         /// </summary>
         public void init(float frequency, int volume)
         {
