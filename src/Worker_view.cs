@@ -136,7 +136,7 @@ namespace cw_tool
         private void timer_pause_Tick(object sender, EventArgs e)
         {
             //Trick: als start !!
-            if (ticks_p < 100)
+            if (ticks_p <= 100)
             {
                 ticks_p++;
             }

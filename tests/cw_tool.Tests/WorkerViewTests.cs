@@ -112,6 +112,27 @@ namespace cw_tool.Tests
         }
 
         [Fact]
+        public void A_press_on_the_key_is_saved_after_the_longest_pause()
+        {
+            Open().richTextBox_Data.Text = "";
+            Find<CheckBox>("checkBox_saveLetter").Checked = true;
+            TrackBar pause = Find<TrackBar>("trackBar_pause");
+            pause.Value = pause.Maximum;
+            Raise(pause, "OnMouseUp", Release());
+
+            PictureBox key = Find<PictureBox>("picBox_morsetaste");
+            Raise(key, "OnMouseDown", Release());
+            Raise(key, "OnMouseUp", Release());
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (view.richTextBox_Data.Text == "" && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+            Assert.Equal("E", view.richTextBox_Data.Text);
+        }
+
+        [Fact]
         public void Play_sends_the_text_to_its_end_holding_a_dash_three_units()
         {
             Open().richTextBox_Data.Text = "ET";
