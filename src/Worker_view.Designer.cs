@@ -330,8 +330,8 @@ namespace cw_tool
             this.richTextBox_Data.Size = new System.Drawing.Size(321, 219);
             this.richTextBox_Data.TabIndex = 20;
             this.richTextBox_Data.Text = "";
-            this.richTextBox_Data.DragDrop += new System.Windows.Forms.DragEventHandler(this.richrichTextBox_Data_DragDrop);
-            this.richTextBox_Data.DragEnter += new System.Windows.Forms.DragEventHandler(this.richrichTextBox_Data_DragEnter);
+            this.richTextBox_Data.DragDrop += new System.Windows.Forms.DragEventHandler(this.richTextBox_Data_DragDrop);
+            this.richTextBox_Data.DragEnter += new System.Windows.Forms.DragEventHandler(this.richTextBox_Data_DragEnter);
             // 
             // groupBox_taste
             // 

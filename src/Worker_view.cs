@@ -155,7 +155,7 @@ namespace cw_tool
             }
         }
 
-        private void richrichTextBox_Data_TextChanged(object sender, EventArgs e)
+        private void richTextBox_Data_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -173,7 +173,7 @@ namespace cw_tool
             }
         }
 
-        private void richrichTextBox_Data_DragDrop(object sender, DragEventArgs e)
+        private void richTextBox_Data_DragDrop(object sender, DragEventArgs e)
         {
             //Datei wird in den Textfeld gezogen 
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -182,7 +182,7 @@ namespace cw_tool
             readFile(file);
         }
 
-        private void richrichTextBox_Data_DragEnter(object sender, DragEventArgs e)
+        private void richTextBox_Data_DragEnter(object sender, DragEventArgs e)
         {
             //Drag über Textfeld
             if (e.Data.GetDataPresent(DataFormats.FileDrop, false) == true)
