@@ -26,13 +26,13 @@ namespace cw_tool
             byte equals = 0;
             foreach (Letter letter in letters) {
                 if (code.Length == letter.code.Length) {
-                    int xx = 0; equals = 0;
+                    int i = 0; equals = 0;
                     foreach (byte tick in code) {
-                        if (tick == letter.code[xx])
+                        if (tick == letter.code[i])
                             equals++;
                         if (equals == code.Length)
                             return letter;
-                        xx++;
+                        i++;
                     }
                 }
             }
@@ -42,8 +42,8 @@ namespace cw_tool
         public void saveLetter() {
             // Adds 10 to ticks before storing. The cast to byte wraps values above 245, so ticks
             // of 246 becomes 0.
-            byte digit=(byte)(parent.ticks+10);
-            que.Enqueue(digit);
+            byte length=(byte)(parent.ticks+10);
+            que.Enqueue(length);
             // When a sixth value arrives, the oldest is dropped, so at most five stay queued.
             if (!(que.Count < 6))
                 que.Dequeue();
@@ -53,19 +53,19 @@ namespace cw_tool
          Here a queue is checked to get feedback, is it pause or letter
          */
         public Letter checkPause() {
-            byte[] cellies = new byte[que.Count];
-            que.CopyTo(cellies, 0);
+            byte[] code = new byte[que.Count];
+            que.CopyTo(code, 0);
             // Stored values above 20, meaning ticks above 10, become a dash (75); all others a
             // dot (25), the scale of the sign table.
-            for (int x = 0; x < cellies.Length; x++) 
-                if (cellies[x] > 20) //param
-                    cellies[x] = 75;
+            for (int x = 0; x < code.Length; x++) 
+                if (code[x] > 20) //param
+                    code[x] = 75;
                 else
-                    cellies[x] = 25;
+                    code[x] = 25;
 
             // The queue is emptied whether or not a letter matches.
             que.Clear();
-            return checkLetter(cellies);
+            return checkLetter(code);
         }
 
         public ArrayList getLetters() {

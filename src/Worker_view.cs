@@ -60,17 +60,17 @@ namespace cw_tool
             toolTip_picBox.SetToolTip(this.picBox_morsetaste, "Klicken um Sound zu spielen !");
 
             // "LastTextFile" in app.path laden 
-            string lines = "";
+            string line = "";
             // A missing or unreadable last-text file is ignored, so the first start begins with an
             // empty text box.
             try
             {
                 System.IO.StreamReader file = new System.IO.StreamReader(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "LastTextFile.txt"));
-                while ((lines = file.ReadLine()) != null)
+                while ((line = file.ReadLine()) != null)
                 {
                     // Lines are joined without line breaks and upper-cased, so text loaded in from
                     // a file loses its line structure.
-                    richTextBox_Data.AppendText(lines.ToUpper());
+                    richTextBox_Data.AppendText(line.ToUpper());
                 }
                 file.Close();
             }
