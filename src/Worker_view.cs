@@ -104,8 +104,7 @@ namespace cw_tool
 
         private void trackBar_Volume_MouseUp(object sender, MouseEventArgs e)
         {
-            float frequency = trackBar_Frequenz.Value;
-            voice.init(frequency, trackBar_Volume.Value);
+            voice.init(trackBar_Frequenz.Value, trackBar_Volume.Value);
             label_volume.Text = "Volume: " + (trackBar_Volume.Value * 100 / 30000).ToString() + " %";
         }
 
@@ -121,8 +120,7 @@ namespace cw_tool
 
         private void trackBar_Frequenz_MouseUp(object sender, MouseEventArgs e)
         {
-            float frequency = trackBar_Frequenz.Value;
-            voice.init(frequency, trackBar_Volume.Value);
+            voice.init(trackBar_Frequenz.Value, trackBar_Volume.Value);
             label_frequenz.Text = "Frequenz: " + trackBar_Frequenz.Value.ToString() + " Hz";
         }
 
